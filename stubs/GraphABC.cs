@@ -56,12 +56,13 @@ namespace GraphABC
                 int old = Picture.GetPixel(x, y).ToArgb();
                 if (old == c.ToArgb())
                     return;
+                var bounds = new Rectangle(Point.Empty, Picture.Size);
                 var points = new Stack<Point>();
                 points.Push(new Point(x, y));
                 while (points.Count > 0)
                 {
                     var p = points.Pop();
-                    if (!new Rectangle(Point.Empty, Picture.Size).Contains(p) || Picture.GetPixel(p.X, p.Y).ToArgb() != old)
+                    if (!bounds.Contains(p) || Picture.GetPixel(p.X, p.Y).ToArgb() != old)
                         continue;
                     Picture.SetPixel(p.X, p.Y, c);
                     foreach (int d in new[] { 1, -1 })
