@@ -23,28 +23,26 @@ namespace L4_2task2
 
         public static void DrawScene()
         {
-            {
-                GraphABC.GraphABC.SetPenWidth(2);
-                GraphABC.GraphABC.Line(460,350,180,350);
-                GraphABC.GraphABC.Line(460,350,560,100);
-                GraphABC.GraphABC.Line(180,350,80,100);
-                GraphABC.GraphABC.Line(80,100,270,235);
-                GraphABC.GraphABC.Line(560,100,370,235);
-                GraphABC.GraphABC.Line(320,50,400,350);
-                GraphABC.GraphABC.Line(320,50,240,350);
-                GraphABC.GraphABC.Circle(80,100,30);
-                GraphABC.GraphABC.Circle(560,100,30);
-                GraphABC.GraphABC.Circle(320,50,30);
-                // Fill points must lie inside closed regions bounded by the lines and circles
-                // drawn above, so the drawing must come first; a seed point on an open region
-                // floods outward.
-                GraphABC.GraphABC.FloodFill(320,100,GraphABC.GraphABC.clRed);
-                GraphABC.GraphABC.FloodFill(320,50,GraphABC.GraphABC.clRed);
-                GraphABC.GraphABC.FloodFill(80,100,GraphABC.GraphABC.clBlue);
-                GraphABC.GraphABC.FloodFill(180,340,GraphABC.GraphABC.clBlue);
-                GraphABC.GraphABC.FloodFill(560,100,GraphABC.GraphABC.clLime);
-                GraphABC.GraphABC.FloodFill(460,340,GraphABC.GraphABC.clLime);
-            }
+            GraphABC.GraphABC.SetPenWidth(2);
+            GraphABC.GraphABC.Line(460,350,180,350);
+            GraphABC.GraphABC.Line(460,350,560,100);
+            GraphABC.GraphABC.Line(180,350,80,100);
+            GraphABC.GraphABC.Line(80,100,270,235);
+            GraphABC.GraphABC.Line(560,100,370,235);
+            GraphABC.GraphABC.Line(320,50,400,350);
+            GraphABC.GraphABC.Line(320,50,240,350);
+            GraphABC.GraphABC.Circle(80,100,30);
+            GraphABC.GraphABC.Circle(560,100,30);
+            GraphABC.GraphABC.Circle(320,50,30);
+            // Fill points must lie inside closed regions bounded by the lines and circles
+            // drawn above, so the drawing must come first; a seed point on an open region
+            // floods outward.
+            GraphABC.GraphABC.FloodFill(320,100,GraphABC.GraphABC.clRed);
+            GraphABC.GraphABC.FloodFill(320,50,GraphABC.GraphABC.clRed);
+            GraphABC.GraphABC.FloodFill(80,100,GraphABC.GraphABC.clBlue);
+            GraphABC.GraphABC.FloodFill(180,340,GraphABC.GraphABC.clBlue);
+            GraphABC.GraphABC.FloodFill(560,100,GraphABC.GraphABC.clLime);
+            GraphABC.GraphABC.FloodFill(460,340,GraphABC.GraphABC.clLime);
         }
 
         public static void InitializeModules()
