@@ -66,10 +66,6 @@ namespace L4_2task2
         public static void ResetState()
         {
         }
-
-        public Program()
-        {
-        }
     }
 }
 
